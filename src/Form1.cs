@@ -53,6 +53,7 @@ namespace GaugeExample
                 ErrorLimit = 50,
                 Unit = "kg"
             };
+            foreach (GaugeBase g in Gauges) g.Data = MyData;
         }
 
         private void BtUpdateValue_Click(object sender, EventArgs e)
