@@ -34,14 +34,13 @@ namespace CodeArtEng.Gauge
             int guard = Scaled(EndGuardWidth), bar = Scaled(BottomBarHeight), top = Scaled(2);
 
             // Title over the value where there is a title, else the value alone.
-            string value = (ValueText + " " + Unit).Trim();
             float half = Height / 2F;
             bool titled = !string.IsNullOrEmpty(Title);
             using (SolidBrush brush = new SolidBrush(Colors.Face))
             {
                 g.FillRectangle(brush, ClientRectangle);
                 if (titled) DrawText(g, Title, Font, Colors.Text, new RectangleF(0, 0, label, half), StringAlignment.Near, StringAlignment.Center);
-                DrawText(g, value, Font, ValueColor, titled ? new RectangleF(0, half, label, half) : new RectangleF(0, 0, label, Height),
+                DrawText(g, ValueWithUnit, Font, ValueColor, titled ? new RectangleF(0, half, label, half) : new RectangleF(0, 0, label, Height),
                     StringAlignment.Near, StringAlignment.Center);
 
                 brush.Color = Colors.Text;

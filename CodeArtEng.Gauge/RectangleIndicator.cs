@@ -47,7 +47,7 @@ namespace CodeArtEng.Gauge
                     break;
             }
             DrawText(g, Title, FontTitle, Colors.Text, titleRect, titleAlign, titleAlign);
-            DrawText(g, (ValueText + " " + Unit).Trim(), Font, ValueColor, valueRect, StringAlignment.Center, StringAlignment.Center);
+            DrawText(g, ValueWithUnit, Font, ValueColor, valueRect, StringAlignment.Center, StringAlignment.Center);
         }
     }
 }
