@@ -111,7 +111,7 @@ namespace GaugeExample
                         CbGaugeList.SelectedIndex = CbGaugeList.Items.IndexOf(c.Name);
                     }
                     SelectionMode = false;
-                    this.Cursor = Cursors.Hand;
+                    this.Cursor = Cursors.Default;
                 }
             }
             base.WndProc(ref m);

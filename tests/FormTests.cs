@@ -73,6 +73,7 @@ namespace GaugeExample.Tests
                 typeof(Form1).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, click);
                 Assert.Equal("rectangleIndicator9", Find<ComboBox>(form, "CbGaugeList").Text);
                 Assert.Same(gauge, Find<PropertyGrid>(form, "propertyGrid1").SelectedObject);
+                Assert.Same(Cursors.Default, form.Cursor);
             }
         }
 
