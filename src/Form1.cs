@@ -32,9 +32,9 @@ namespace GaugeExample
             }
         }
 
-        private void SearchGauges(Control sender)
+        private void SearchGauges(Control container)
         {
-            foreach (Control c in sender.Controls)
+            foreach (Control c in container.Controls)
             {
                 // A gauge's own children are not searched, so nested controls inside a gauge never
                 // enter the list.
